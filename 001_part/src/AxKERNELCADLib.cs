@@ -9,7 +9,7 @@ namespace AxKERNELCADLib
     [ClsidAttribute("{1bf74baf-dab3-4a68-a6ec-409e7aaa24bb}")]
     public class AxKernelCAD : AxHost
     {
-        private KERNELCADLib._DKernelCAD ocx = null;
+        private SydaNex._DSydaNex ocx = null;
         private AxKernelCADEventMulticaster eventMulticaster;
         private AxHost.ConnectionPointCookie cookie;
         public AxKernelCAD()
@@ -173,11 +173,11 @@ namespace AxKERNELCADLib
             return returnValue;
         }
 
-        public virtual KERNELCADLib.IModel GetModel()
+        public virtual SydaNex.IModel GetModel()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetModel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            KERNELCADLib.IModel returnValue = ocx.GetModel();
+            SydaNex.IModel returnValue = ocx.GetModel();
             return returnValue;
         }
 
@@ -189,11 +189,11 @@ namespace AxKERNELCADLib
             return returnValue;
         }
 
-        public virtual KERNELCADLib.IView GetView()
+        public virtual SydaNex.IView GetView()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetView", AxHost.ActiveXInvokeKind.MethodInvoke);
-            KERNELCADLib.IView returnValue = ocx.GetView();
+            SydaNex.IView returnValue = ocx.GetView();
             return returnValue;
         }
 
@@ -223,7 +223,7 @@ namespace AxKERNELCADLib
             try
             {
                 this.eventMulticaster = new AxKernelCADEventMulticaster(this);
-                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(KERNELCADLib._DKernelCADEvents));
+                this.cookie = new AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(SydaNex._DSydaNexEvents));
             }
             catch (Exception)
             {
@@ -245,7 +245,7 @@ namespace AxKERNELCADLib
         {
             try
             {
-                this.ocx = (KERNELCADLib._DKernelCAD)this.GetOcx();
+                this.ocx = (SydaNex._DSydaNex)this.GetOcx();
             }
             catch (Exception)
             {
@@ -378,7 +378,7 @@ namespace AxKERNELCADLib
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    public class AxKernelCADEventMulticaster : KERNELCADLib._DKernelCADEvents
+    public class AxKernelCADEventMulticaster : SydaNex._DSydaNexEvents
     {
         private AxKernelCAD parent;
         public AxKernelCADEventMulticaster(AxKernelCAD parent)

@@ -129,9 +129,86 @@ namespace SydaNex
     [ComSourceInterfaces("SydaNex._DSydaNexEvents\0\0")]
     [TypeLibType((System.Int16)38)]
     [ClassInterface(ClassInterfaceType.None)]
-    public class SydaNexClass : _DSydaNex, SydaNex, _DSydaNexEvents_Event, 
+    public class SydaNexClass : _DSydaNex, _DSydaNexEvents_Event, 
         IModel, IView, IView2, IViewModal
     {
+        [DispId(1)]
+        public extern virtual string ModelPath
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(2)]
+        extern bool _DSydaNex.ShowGlobalAxes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(3)]
+        public extern virtual bool ShowLocalAxes
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(4)]
+        public extern virtual int DIBackColor
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(5)]
+        public extern virtual bool RenderSolid
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(14)]
+        public extern virtual bool EmbeddedModel
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(15)]
+        public extern virtual bool TransparBackgrEnabled
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        public extern virtual event _DSydaNexEvents_MouseDownEventHandler MouseDown;
+
+        public extern virtual event _DSydaNexEvents_MouseMoveEventHandler MouseMove;
+
+        public extern virtual event _DSydaNexEvents_MouseUpEventHandler MouseUp;
+
+        public extern virtual event _DSydaNexEvents_CurrentObjectChangedEventHandler CurrentObjectChanged;
+
+        public extern virtual event _DSydaNexEvents_ClientDrawEventHandler ClientDraw;
+
+        public extern virtual event _DSydaNexEvents_MouseExEventHandler MouseEx;
+
+        public extern virtual event _DSydaNexEvents_KernelCADEventEventHandler KernelCADEvent;
+
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(8)]
         public extern virtual bool SaveAs(

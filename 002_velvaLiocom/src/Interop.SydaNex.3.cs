@@ -74,6 +74,27 @@ namespace SydaNex
     [TypeLibType((System.Int16)4112)]
     public interface _DSydaNex
     {
+        [DispId(1)]
+        string ModelPath { get; set; }
+
+        [DispId(2)]
+        bool ShowGlobalAxes { get; set; }
+
+        [DispId(3)]
+        bool ShowLocalAxes { get; set; }
+
+        [DispId(4)]
+        int DIBackColor { get; set; }
+
+        [DispId(5)]
+        bool RenderSolid { get; set; }
+
+        [DispId(14)]
+        bool EmbeddedModel { get; set; }
+
+        [DispId(15)]
+        bool TransparBackgrEnabled { get; set; }
+
         [PreserveSig]
         [DispId(8)]
         bool SaveAs([MarshalAs(UnmanagedType.BStr)] string strFilePath);
