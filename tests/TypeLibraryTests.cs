@@ -25,6 +25,18 @@ public class TypeLibraryTests
         }
     }
 
+    [Fact]
+    public void YesNoQueriesHandTheirAnswerBackToTheCaller()
+    {
+        var queries = typeof(SydaNexClass).Assembly.GetTypes()
+            .Where(t => t.IsInterface)
+            .SelectMany(t => t.GetMethods())
+            .Where(m => m.Name.StartsWith("Has") && m.ReturnType == typeof(void) && m.GetParameters().Length == 1)
+            .ToList();
+        Assert.NotEmpty(queries);
+        Assert.All(queries, m => Assert.True(m.GetParameters()[0].ParameterType.IsByRef, m.DeclaringType.Name + "." + m.Name));
+    }
+
     private static int DispId(System.Reflection.PropertyInfo property)
     {
         return ((DispIdAttribute)property.GetCustomAttributes(typeof(DispIdAttribute), false).Single()).Value;

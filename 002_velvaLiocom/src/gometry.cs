@@ -70,7 +70,7 @@ namespace SydaNex
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void D1(double U, out DIPoint P, out DIVect V1);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void D2(double U, out DIPoint P, ref DIVect V1, out DIVect V2);
+        void D2(double U, out DIPoint P, out DIVect V1, out DIVect V2);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void D3(double U, out DIPoint P, out DIVect V1, out DIVect V2, out DIVect V3);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -88,7 +88,7 @@ namespace SydaNex
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Nodes([MarshalAs(UnmanagedType.Interface)] IKO_TColStd_Array1OfInteger Nodes);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void HasParameters(bool val);
+        void HasParameters(ref bool val);
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Parameters([MarshalAs(UnmanagedType.Interface)] IKO_TColStd_Array1OfReal @params);
     }
