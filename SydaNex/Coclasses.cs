@@ -91,7 +91,7 @@ namespace SydaNex
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("1BAD07C5-A93E-4B10-8AE7-B3215A5F6917")]
-    [TypeLibType((System.Int16)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class KcApiComProxyClass : IGlobalAPI_KC, KcApiComProxy
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -433,7 +433,7 @@ namespace SydaNex
     /// </summary>
     [ComImport]
     [Guid("C77DB948-9821-45C2-A3FF-051492432326")]
-    [TypeLibType((System.Int16)256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IView_DG
     {
@@ -526,7 +526,7 @@ namespace SydaNex
     /// </summary>
     [ComImport]
     [Guid("36B3C24F-16D3-492E-A3CF-1648DEB50254")]
-    [TypeLibType((System.Int16)256)]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     [InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IWireArrayToSurfaceBuilder_DG
     {
@@ -685,7 +685,7 @@ namespace SydaNex
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("5639FC92-039F-4825-9D83-B74A75CDCD78")]
-    [TypeLibType((System.Int16)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Sect3DGeneratorClass : I3DSectionGenerator, Sect3DGenerator
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -700,7 +700,7 @@ namespace SydaNex
     [ComImport]
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("C2FE94C6-9A5D-4A1B-B153-D8245B880C6A")]
-    [TypeLibType((System.Int16)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SectSORGeneratorClass : ISORSectionGenerator, 
         SectSORGenerator
     {

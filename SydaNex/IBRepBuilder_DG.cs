@@ -2,8 +2,8 @@ namespace SydaNex
 {
     
     
-    [System.Runtime.InteropServices.TypeLibType(((short)(256)))]
-    [System.Runtime.InteropServices.InterfaceType(((short)(1)))]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     [System.Runtime.InteropServices.GuidAttribute("0F2EFBD8-E0A3-4809-BE19-3580DE7D5DF7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface IBRepBuilder_DG

@@ -4,7 +4,7 @@ namespace SydaNex
     using System.Runtime.InteropServices;
     using System;
 
-    [ComImport, TypeLibType((short) 0x100), Guid("9BE3DB32-443F-4E60-AFC0-A9AEAAEA9977"), InterfaceType((short) 1)]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("9BE3DB32-443F-4E60-AFC0-A9AEAAEA9977"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_BRep_Tool
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -4,7 +4,7 @@ namespace SydaNex
     using System.Runtime.InteropServices;
     using System;
 
-    [TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("8C7954F1-783E-47E5-9E22-1148A607EEFC"), ComImport]
+    [TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("8C7954F1-783E-47E5-9E22-1148A607EEFC"), ComImport]
     public interface IKO_Geom2d_Circle
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

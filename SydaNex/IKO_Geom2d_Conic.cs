@@ -4,7 +4,7 @@ namespace SydaNex
     using System.Runtime.InteropServices;
     using System;
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("D8526C00-CD02-47BC-AA5F-2E0FF767BF06")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("D8526C00-CD02-47BC-AA5F-2E0FF767BF06")]
     public interface IKO_Geom2d_Conic
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

@@ -2,8 +2,8 @@ namespace SydaNex
 {
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("2B1C950D-A1AE-441E-AC3D-7BEC03B3F6A3")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 public interface IKO_Geom2d_Curve
 {
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

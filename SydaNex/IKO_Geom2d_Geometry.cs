@@ -2,8 +2,8 @@ namespace SydaNex
 {
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("F0C3A686-68A2-49FE-9702-BBEBC5B34CD1")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 public interface IKO_Geom2d_Geometry
 {
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

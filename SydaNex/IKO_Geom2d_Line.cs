@@ -2,8 +2,8 @@ namespace SydaNex
 {
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("4FE698EA-DF25-41C7-B5FA-1A06815D285A")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 public interface IKO_Geom2d_Line
 {
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -2,8 +2,8 @@ namespace SydaNex
 {
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("6D247F41-5D88-43FD-86BA-C02398550FE5")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 public interface IKO_GeomAPI_Interpolate
 {
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

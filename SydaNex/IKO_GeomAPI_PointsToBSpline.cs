@@ -2,8 +2,8 @@ namespace SydaNex
 {
 [global::System.Runtime.InteropServices.ComImportAttribute()]
 [global::System.Runtime.InteropServices.GuidAttribute("1C44A8D8-8D3D-4A6D-B0F1-530A263F0A4C")]
-[global::System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(1)))]
-[global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(256)))]
+[global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
 public interface IKO_GeomAPI_PointsToBSpline
 {
     [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace SydaNex
     using System.Runtime.InteropServices;
 
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x100), Guid("05EC5404-9D05-4278-88D0-6DFD6385A11E")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("05EC5404-9D05-4278-88D0-6DFD6385A11E")]
     public interface IKO_JetUnivar
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -20,7 +20,7 @@ namespace SydaNex
         void DN(double U, int n, ref DIVect v);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x100), Guid("261860EF-912E-4F9A-9A0D-9E6C417725C5")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("261860EF-912E-4F9A-9A0D-9E6C417725C5")]
     public interface IKO_Model
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -34,7 +34,7 @@ namespace SydaNex
         IKO_Standard_Object AddGraphic2d([MarshalAs(UnmanagedType.Interface)] IKO_Graphic2d_Primitive item);
     }
 
-    [ComImport, Guid("1AF9AEB7-C312-4F22-AABF-30A0A08797B5"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("1AF9AEB7-C312-4F22-AABF-30A0A08797B5"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_Poly_Polygon2D
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -49,7 +49,7 @@ namespace SydaNex
         void Nodes([MarshalAs(UnmanagedType.Interface)] IKO_TColgp_Array1OfPnt2d Nodes);
     }
 
-    [ComImport, Guid("D3B351DE-C05E-43AB-B4E9-0DAB0D171028"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("D3B351DE-C05E-43AB-B4E9-0DAB0D171028"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_Poly_Polygon3D
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -72,7 +72,7 @@ namespace SydaNex
         void ChangeParameters([MarshalAs(UnmanagedType.Interface)] IKO_TColStd_Array1OfReal @params);
     }
 
-    [ComImport, Guid("94AC6334-A23C-4390-B268-B701A3568CF8"), InterfaceType((short) 1), TypeLibType((short) 0x100)]
+    [ComImport, Guid("94AC6334-A23C-4390-B268-B701A3568CF8"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IKO_Poly_PolygonOnTriangulation
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -93,7 +93,7 @@ namespace SydaNex
         void Parameters([MarshalAs(UnmanagedType.Interface)] IKO_TColStd_Array1OfReal @params);
     }
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("989992C4-F81D-41DF-A89C-5AB1D833B85E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("989992C4-F81D-41DF-A89C-5AB1D833B85E")]
     public interface IKO_Poly_Triangulation
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -136,7 +136,7 @@ namespace SydaNex
         void HasNormals(ref bool val);
     }
 
-    [ComImport, Guid("E893F754-1DBD-41B4-AFC0-53D859BED941"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("E893F754-1DBD-41B4-AFC0-53D859BED941"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_Standard_Object
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -147,7 +147,7 @@ namespace SydaNex
         void Copy([MarshalAs(UnmanagedType.Interface)] IKO_Standard_Object other);
     }
 
-    [ComImport, Guid("D7E48CA5-486E-4BA0-B053-F59A2A32E453"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("D7E48CA5-486E-4BA0-B053-F59A2A32E453"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TColStd_Array1
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -162,7 +162,7 @@ namespace SydaNex
         int upper();
     }
 
-    [ComImport, Guid("C910C260-8EC5-4279-A340-86902166437C"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("C910C260-8EC5-4279-A340-86902166437C"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TColStd_Array1OfBoolean
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -173,7 +173,7 @@ namespace SydaNex
         double GetValue(int Index);
     }
 
-    [ComImport, InterfaceType((short) 1), Guid("C1A3CFF1-8869-4F07-96FD-523B83925961"), TypeLibType((short) 0x100)]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("C1A3CFF1-8869-4F07-96FD-523B83925961"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IKO_TColStd_Array1OfInteger
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -184,7 +184,7 @@ namespace SydaNex
         int GetValue(int Index);
     }
 
-    [ComImport, Guid("D89F0E73-1152-4C0D-96E7-59450597C7B9"), InterfaceType((short) 1), TypeLibType((short) 0x100)]
+    [ComImport, Guid("D89F0E73-1152-4C0D-96E7-59450597C7B9"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IKO_TColStd_Array1OfReal
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -195,7 +195,7 @@ namespace SydaNex
         double Value(int Index);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x100), Guid("4474368B-16A9-4643-8B1A-33233248E44C")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("4474368B-16A9-4643-8B1A-33233248E44C")]
     public interface IKO_TColStd_Array2
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -216,7 +216,7 @@ namespace SydaNex
         void UpperRow(ref int ind);
     }
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("7686D11B-77D7-4AB6-B625-A4DB5DA3FE2F")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("7686D11B-77D7-4AB6-B625-A4DB5DA3FE2F")]
     public interface IKO_TColStd_Array2OfReal
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -227,7 +227,7 @@ namespace SydaNex
         double GetValue(int Row, int Col);
     }
 
-    [ComImport, TypeLibType((short) 0x100), InterfaceType((short) 1), Guid("C472C188-3CFC-4D85-89C0-99C33F9F8566")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("C472C188-3CFC-4D85-89C0-99C33F9F8566")]
     public interface IKO_TColgp_Array1OfPnt
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -238,7 +238,7 @@ namespace SydaNex
         void GetValue(int Index, out DIPoint pt);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x100), Guid("EA90C8EA-5097-4551-8431-A4D3B1BF5139")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("EA90C8EA-5097-4551-8431-A4D3B1BF5139")]
     public interface IKO_TColgp_Array1OfPnt2d
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -247,7 +247,7 @@ namespace SydaNex
         void GetValue(int Index, ref KC2D pt);
     }
 
-    [ComImport, Guid("21C950AC-B796-423F-B2FB-7551DC8C5815"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("21C950AC-B796-423F-B2FB-7551DC8C5815"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TColgp_Array1OfVec
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -258,7 +258,7 @@ namespace SydaNex
         void GetValue(int Index, out DIVect pt);
     }
 
-    [ComImport, InterfaceType((short) 1), TypeLibType((short) 0x100), Guid("A9CCB766-A422-4019-92BD-F1351A704213")]
+    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("A9CCB766-A422-4019-92BD-F1351A704213")]
     public interface IKO_TColgp_Array2OfPnt
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -269,7 +269,7 @@ namespace SydaNex
         void Value(int Row, int Col, out DIPoint pt);
     }
 
-    [ComImport, Guid("A13EBB7A-88FF-41C2-B0B1-A570086B5672"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("A13EBB7A-88FF-41C2-B0B1-A570086B5672"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TopExp_Explorer
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -280,7 +280,7 @@ namespace SydaNex
         IKO_TopTools_Array1OfShape GetAncestors([MarshalAs(UnmanagedType.Interface)] IKO_TopoDS_Shape topShape, TopAbs_ShapeEnumKO type);
     }
 
-    [ComImport, Guid("A860B1FE-F826-4D76-9659-AD6DEB1A1FA9"), TypeLibType((short) 0x100), InterfaceType((short) 1)]
+    [ComImport, Guid("A860B1FE-F826-4D76-9659-AD6DEB1A1FA9"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TopTools_Array1OfShape
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
@@ -292,7 +292,7 @@ namespace SydaNex
         IKO_TopoDS_Shape GetValue(int Index);
     }
 
-    [ComImport, Guid("994FFFC5-59E6-4357-9A06-9A6979D41A33"), InterfaceType((short) 1), TypeLibType((short) 0x100)]
+    [ComImport, Guid("994FFFC5-59E6-4357-9A06-9A6979D41A33"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
     public interface IKO_TopoDS_Builder
     {
         [MethodImpl(MethodImplOptions.InternalCall)]

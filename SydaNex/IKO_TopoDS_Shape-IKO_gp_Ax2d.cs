@@ -3,8 +3,8 @@ namespace SydaNex
 
     [global::System.Runtime.InteropServices.GuidAttribute("2DCEF9A6-1347-4AA9-BAEF-D114E1DCA9B9")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0100)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_TopoDS_Shape
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -86,8 +86,8 @@ namespace SydaNex
 
     [global::System.Runtime.InteropServices.GuidAttribute("A6A5114B-494A-4A93-B55B-D6DFB4B064D7")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0100)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_gp_Ax1
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -124,8 +124,8 @@ namespace SydaNex
 
     [global::System.Runtime.InteropServices.GuidAttribute("3813FA29-7F44-4BB1-BE0B-2F5736DF4267")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0100)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_gp_Ax2
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -178,8 +178,8 @@ namespace SydaNex
 
     [global::System.Runtime.InteropServices.GuidAttribute("4A6F4B21-43FC-48FE-93B3-D9B3C4875BA8")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0100)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
     public interface IKO_gp_Ax22d
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -291,8 +291,8 @@ namespace SydaNex
 
     [global::System.Runtime.InteropServices.GuidAttribute("2870B5A0-F1B8-4AE6-9AD6-F3CA3EB55590")]
     [global::System.Runtime.InteropServices.ComImport()]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute((short)0x0100)]
-    [global::System.Runtime.InteropServices.InterfaceType((short)1)]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FOleAutomation)]
+    [global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
     public interface IKO_gp_Ax2d
     {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("A2F96014-393F-409A-A92A-D03C798E453B"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("A2F96014-393F-409A-A92A-D03C798E453B"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Lin2d
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

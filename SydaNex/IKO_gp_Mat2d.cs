@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("8530821E-3660-44E5-A674-CBAC16E3562F"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("8530821E-3660-44E5-A674-CBAC16E3562F"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Mat2d
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("ACE2A362-2343-452E-A9B1-597AAD89AEDC"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("ACE2A362-2343-452E-A9B1-597AAD89AEDC"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Object
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

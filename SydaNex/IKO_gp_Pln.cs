@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("1921E6DA-1C72-47C4-A932-1A2301A84F7E"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("1921E6DA-1C72-47C4-A932-1A2301A84F7E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Pln
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

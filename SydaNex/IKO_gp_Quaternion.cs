@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("36732E20-BAF2-46FB-941E-3F02A6D512E1"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("36732E20-BAF2-46FB-941E-3F02A6D512E1"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Quaternion
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

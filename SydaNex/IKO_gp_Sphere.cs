@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("64F42A6D-30C1-4AB3-8101-0957C2239224"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("64F42A6D-30C1-4AB3-8101-0957C2239224"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Sphere
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

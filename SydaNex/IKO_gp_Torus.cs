@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("D15EC4A8-FEDB-45D6-B786-9CEEA6469F60"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("D15EC4A8-FEDB-45D6-B786-9CEEA6469F60"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Torus
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

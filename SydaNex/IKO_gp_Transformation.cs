@@ -5,7 +5,7 @@ namespace SydaNex
 	using System.Runtime.InteropServices;
 	using System;
 
-	[ComImport(), Guid("28EE66B4-26B3-4A28-93CA-7B1F6DC85CC9"), TypeLibType((short)0x100), InterfaceType((short)1)]
+	[ComImport(), Guid("28EE66B4-26B3-4A28-93CA-7B1F6DC85CC9"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IKO_gp_Transformation
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]

@@ -3,7 +3,7 @@ namespace SydaNex
 	using System.Runtime.CompilerServices;
 	using System.Runtime.InteropServices;
 
-	[ComImport, TypeLibType((short)256), Guid("A4054E29-5A6B-4515-A46D-0CB38276FBE7"), InterfaceType((short)1)]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("A4054E29-5A6B-4515-A46D-0CB38276FBE7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ILine_DG
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -44,7 +44,7 @@ namespace SydaNex
 		void Copy([In][MarshalAs(UnmanagedType.Interface)] SydaNex.ILine_DG line);
 	}
 
-	[ComImport, Guid("FB0001B1-B1F6-48B5-9562-E955F21B1D4A"), InterfaceType((short)1)]
+	[ComImport, Guid("FB0001B1-B1F6-48B5-9562-E955F21B1D4A"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ILineSection_KC
 	{
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -54,7 +54,7 @@ namespace SydaNex
 		void SetCurve([In][MarshalAs(UnmanagedType.Interface)] SydaNex.ICurve line);
 	}
 
-	[Guid("5F4341D3-F989-4170-8BBE-C8D4B99CD6AC"), InterfaceType((short)1), ComImport]
+	[Guid("5F4341D3-F989-4170-8BBE-C8D4B99CD6AC"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface ILineStyle_KC
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -79,7 +79,7 @@ namespace SydaNex
 		void SetStippleFactor([In] int factor);
 	}
 
-	[ComImport, Guid("4D37E0D8-CBA3-46EE-9EC2-B60AF01B78E5"), TypeLibType((short)256), InterfaceType((short)1)]
+	[ComImport, Guid("4D37E0D8-CBA3-46EE-9EC2-B60AF01B78E5"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface ILocation
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -89,7 +89,7 @@ namespace SydaNex
 	}
 
 
-	[ComImport, InterfaceType((short)1), Guid("DC05B0C6-D2EF-4E0A-B7DE-91C80A61B5E7")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("DC05B0C6-D2EF-4E0A-B7DE-91C80A61B5E7")]
 	public interface ILookAt
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -102,7 +102,7 @@ namespace SydaNex
 		void LookAtModel([In][MarshalAs(UnmanagedType.Interface)] SydaNex.IModel IModel, ref SydaNex.DIVect dirUp);
 	}
 
-	[Guid("FA65F017-CEB7-4B13-ABAC-3535B338928D"), InterfaceType((short)1), ComImport]
+	[Guid("FA65F017-CEB7-4B13-ABAC-3535B338928D"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface ILookEx
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -115,7 +115,7 @@ namespace SydaNex
 		void ScreenToEyeFrame(int xWnd, int yWnd, out double x, out double y);
 	}
 
-	[TypeLibType((short)256), Guid("84E6906D-DB03-426E-8D47-E722DF306D68"), InterfaceType((short)1), ComImport]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation), Guid("84E6906D-DB03-426E-8D47-E722DF306D68"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface ILook
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,7 +132,7 @@ namespace SydaNex
 		void SetViewingVolume([In] int nAxis, double dMin, double dMax);
 	}
 
-	[Guid("7C96CD23-D282-4DAD-9BB3-047DA26C5C2E"), TypeLibType((short)256), ComImport, InterfaceType((short)1)]
+	[Guid("7C96CD23-D282-4DAD-9BB3-047DA26C5C2E"), TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown)]
 	public interface IMatrix_DG
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +151,7 @@ namespace SydaNex
 		int GetColumns();
 	}
 
-	[Guid("2B618C81-3F5D-48FF-810A-CAA769E72133"), TypeLibType((short)256), InterfaceType((short)1), ComImport]
+	[Guid("2B618C81-3F5D-48FF-810A-CAA769E72133"), TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface IMaterial
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -172,7 +172,7 @@ namespace SydaNex
 		void SetLightingEnabled([In] bool enabled);
 	}
 
-	[Guid("CF084FEA-DE4B-4EC9-918C-1C36D4512DC7"), InterfaceType((short)1), ComImport]
+	[Guid("CF084FEA-DE4B-4EC9-918C-1C36D4512DC7"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface IMatrixData
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -185,7 +185,7 @@ namespace SydaNex
 		void SetTriple([In] int Row, double v0, double V1, double V2);
 	}
 
-	[ComImport, InterfaceType((short)1), Guid("2D434EF2-D518-4D3C-AA7B-67E1117D06BD"), TypeLibType((short)256)]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("2D434EF2-D518-4D3C-AA7B-67E1117D06BD"), TypeLibType(TypeLibTypeFlags.FOleAutomation)]
 	public interface ILocationEx
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -198,7 +198,7 @@ namespace SydaNex
 		void SetDepthPositionType(int type);
 	}
 
-	[ComImport, TypeLibType((short)256), InterfaceType((short)1), Guid("5530AAF7-1EB7-4CFC-959B-B24F6A4CF96C")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("5530AAF7-1EB7-4CFC-959B-B24F6A4CF96C")]
 	public interface IList_DG
 	{
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -223,7 +223,7 @@ namespace SydaNex
 		ulong InsertAfter(ulong Position, [In][MarshalAs(UnmanagedType.IUnknown)] object item);
 	}
 
-	[TypeLibType((short)256), ComImport, InterfaceType((short)1), Guid("44EDBF3B-CDA1-4B84-AB11-96E6096300BB")]
+	[TypeLibType(TypeLibTypeFlags.FOleAutomation), ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("44EDBF3B-CDA1-4B84-AB11-96E6096300BB")]
 	public interface IMapUnkn_DG
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -243,7 +243,7 @@ namespace SydaNex
 		void Clear();
 	}
 
-	[ComImport, InterfaceType((short)1), Guid("0CCE4523-EA6E-4ACA-B184-A44047F574E2")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("0CCE4523-EA6E-4ACA-B184-A44047F574E2")]
 	public interface IList
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -253,7 +253,7 @@ namespace SydaNex
 		System.IntPtr GetAt([In] int Position);
 	}
 
-	[ComImport, InterfaceType((short)1), Guid("AD4BB7A8-44F8-44B9-AE24-53D6C8EF613A")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("AD4BB7A8-44F8-44B9-AE24-53D6C8EF613A")]
 	public interface IListUnkn_KC
 	{
 		[return: MarshalAs(UnmanagedType.Interface)]
@@ -277,7 +277,7 @@ namespace SydaNex
 		int InsertAfter([In] int Position, [In][MarshalAs(UnmanagedType.IUnknown)] object item);
 	}
 
-	[ComImport, InterfaceType((short)1), Guid("69E0904C-8852-4820-82F6-B69AD69C0C53")]
+	[ComImport, InterfaceType(ComInterfaceType.InterfaceIsIUnknown), Guid("69E0904C-8852-4820-82F6-B69AD69C0C53")]
 	public interface IMeasurement_KC
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
@@ -307,7 +307,7 @@ namespace SydaNex
 		void SetTextPosition(double Ratio);
 	}
 
-	[Guid("DE6F0F95-67D5-4729-A448-6913DFF60531"), InterfaceType((short)1), ComImport]
+	[Guid("DE6F0F95-67D5-4729-A448-6913DFF60531"), InterfaceType(ComInterfaceType.InterfaceIsIUnknown), ComImport]
 	public interface IMenuItem_KC
 	{
 		[return: MarshalAs(UnmanagedType.BStr)]

@@ -71,7 +71,7 @@ namespace SydaNex
     [ComImport()]
     [Guid("B20C1740-6849-40F1-9045-AD8B10682284")]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [TypeLibType((System.Int16)4112)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DSydaNex
     {
         [DispId(1)]
