@@ -161,40 +161,35 @@ namespace AxKERNELCADLib
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("SaveAs", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.SaveAs(strFilePath);
-            return returnValue;
+            return ocx.SaveAs(strFilePath);
         }
 
         public virtual bool Save()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("Save", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.Save();
-            return returnValue;
+            return ocx.Save();
         }
 
         public virtual SydaNex.IModel GetModel()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetModel", AxHost.ActiveXInvokeKind.MethodInvoke);
-            SydaNex.IModel returnValue = ocx.GetModel();
-            return returnValue;
+            return ocx.GetModel();
         }
 
         public virtual bool UpdateSurface()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("UpdateSurface", AxHost.ActiveXInvokeKind.MethodInvoke);
-            bool returnValue = ocx.UpdateSurface();
-            return returnValue;
+            return ocx.UpdateSurface();
         }
 
         public virtual SydaNex.IView GetView()
         {
             if (ocx == null)
                 throw new AxHost.InvalidActiveXStateException("GetView", AxHost.ActiveXInvokeKind.MethodInvoke);
-            SydaNex.IView returnValue = ocx.GetView();
-            return returnValue;
+            return ocx.GetView();
         }
 
         public virtual void RequestClientDraw(bool request)
@@ -388,38 +383,32 @@ namespace AxKERNELCADLib
 
         public virtual void MouseDown(short button, short shift, int x, int y)
         {
-            _DKernelCADEvents_MouseDownEvent e = new _DKernelCADEvents_MouseDownEvent(button, shift, x, y);
-            parent.RaiseOnMouseDownEvent(parent, e);
+            parent.RaiseOnMouseDownEvent(parent, new _DKernelCADEvents_MouseDownEvent(button, shift, x, y));
         }
 
         public virtual void MouseMove(short button, short shift, int x, int y)
         {
-            _DKernelCADEvents_MouseMoveEvent e = new _DKernelCADEvents_MouseMoveEvent(button, shift, x, y);
-            parent.RaiseOnMouseMoveEvent(parent, e);
+            parent.RaiseOnMouseMoveEvent(parent, new _DKernelCADEvents_MouseMoveEvent(button, shift, x, y));
         }
 
         public virtual void MouseUp(short button, short shift, int x, int y)
         {
-            _DKernelCADEvents_MouseUpEvent e = new _DKernelCADEvents_MouseUpEvent(button, shift, x, y);
-            parent.RaiseOnMouseUpEvent(parent, e);
+            parent.RaiseOnMouseUpEvent(parent, new _DKernelCADEvents_MouseUpEvent(button, shift, x, y));
         }
 
         public virtual void CurrentObjectChanged(object iSect)
         {
-            _DKernelCADEvents_CurrentObjectChangedEvent e = new _DKernelCADEvents_CurrentObjectChangedEvent(iSect);
-            parent.RaiseOnCurrentObjectChanged(parent, e);
+            parent.RaiseOnCurrentObjectChanged(parent, new _DKernelCADEvents_CurrentObjectChangedEvent(iSect));
         }
 
         public virtual void ClientDraw()
         {
-            EventArgs e = new EventArgs();
-            parent.RaiseOnClientDraw(parent, e);
+            parent.RaiseOnClientDraw(parent, new EventArgs());
         }
 
         public virtual void MouseEx(int eventType, int xMouse, int yMouse, int data)
         {
-            _DKernelCADEvents_MouseExEvent e = new _DKernelCADEvents_MouseExEvent(eventType, xMouse, yMouse, data);
-            parent.RaiseOnMouseEx(parent, e);
+            parent.RaiseOnMouseEx(parent, new _DKernelCADEvents_MouseExEvent(eventType, xMouse, yMouse, data));
         }
 
         public virtual void KernelCADEvent(int eventType, object param0, ref object param1)
